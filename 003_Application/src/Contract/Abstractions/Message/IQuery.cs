@@ -1,0 +1,9 @@
+using BadmintonSystem.Contract.Abstractions.Shared;
+using MediatR;
+
+namespace BadmintonSystem.Contract.Abstractions.Message
+{
+    public interface IQuery<TResponse> : IRequest<Result<TResponse>>
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace BadmintonSystem.Contract.Services.V1.Inventory.Command
+{
+}
+
+namespace BadmintonSystem.Contract.Services.V1.Identity.Command
+{
+}

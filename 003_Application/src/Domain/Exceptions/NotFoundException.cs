@@ -1,0 +1,6 @@
+namespace BadmintonSystem.Domain.Exceptions
+{
+    public abstract class NotFoundException(string message) : Exception(message)
+    {
+    }
+}
