@@ -32,7 +32,7 @@ namespace BadmintonSystem.Application.UseCases.V1.Queries.User
                 ?? throw new AppUserNotFoundException(request.UserId);
             var paymentMethods = _mapper.Map<List<PaymentMethodByUserResponse>>(user.PaymentMethods.ToList());
             var pagedResult = PagedResult<PaymentMethodByUserResponse>.Create(
-                paymentMethods, pageIndex: 1, pageSize: 10, totalCount: paymentMethods.Count());
+                paymentMethods, pageIndex: 1, pageSize: 10, totalCount: paymentMethods.Count);
 
             return Result.Success(pagedResult);
         }
